@@ -15,7 +15,7 @@ namespace udsseditudss_
 				// The label passed to FillMessageObject has the form "name(arg = \"value\")". For
 				// example, GetControl("btnSave") is recorded as ep_ui_prf : GetControl(sControlID
 				// = "btnSave").
-				FillMessageObject("ep_ui_prf : GetControl" + "(" + "sControlID = \"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+				FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				// Rethrowing as a new Exception keeps the original message and puts the caught
 				// exception in InnerException. The outer stack trace starts here, not at the
 				// original throw.
@@ -29,7 +29,7 @@ namespace udsseditudss_
 			} catch (System.Exception ex) {
 				// nInstance is concatenated without quotes, so instance 3 appears as nInstance = 3
 				// in the message.
-				FillMessageObject("ep_ui_prf : GetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -38,7 +38,7 @@ namespace udsseditudss_
 			try {
 			} catch (System.Exception ex) {
 				// The full sValue is copied into the recorded message text.
-				FillMessageObject("ep_ui_prf : SetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", " + "sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -48,7 +48,7 @@ namespace udsseditudss_
 			} catch (System.Exception ex) {
 				// The whole screen XML node is copied into the message through OuterXml, so the
 				// size of the recorded message grows with the node.
-				FillMessageObject("ep_ui_prf : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -57,7 +57,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : GetVariable" + "(" + "sVariable = \"" + sVariable + "\"" + ")", "ILBO0008", ex.Message);
+				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -69,7 +69,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -80,7 +80,7 @@ namespace udsseditudss_
 				// in.
 				return 1;
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : GetDataItemInstances" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -89,7 +89,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -98,7 +98,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : PreProcess2" + "(" + ")", "ILBO0012", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -107,7 +107,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : PreProcess3" + "(" + ")", "ILBO0013", ex.Message);
+				FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -115,7 +115,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : ResetControls" + "(" + ")", "ILBO0002", ex.Message);
+				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -123,7 +123,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : GetScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex.Message);
+				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -131,7 +131,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : GetTaskData" + "(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", " + " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", ex.Message);
+				FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -140,7 +140,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : GetDisplayURL" + "(" + "sTabName = \"" + sTabName + "\"" + ")", "ILBO0018", ex.Message);
+				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -151,7 +151,7 @@ namespace udsseditudss_
 				// sContextValue is turned into text by string concatenation. A null value adds
 				// nothing to the label, and other objects contribute whatever their ToString
 				// returns.
-				FillMessageObject("ep_ui_prf : SetContextValue" + "(" + "sContextName = \"" + sContextName + "\", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -162,7 +162,7 @@ namespace udsseditudss_
 				// _End and _ErrHdlr hooks return null.
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("ep_ui_prf : GetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ")", "ILBO0014", ex.Message);
+				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -245,7 +245,7 @@ namespace udsseditudss_
 			} catch (System.Exception ex) {
 				// All InitializeControls hooks share error number ILBO0001 and the same label, so
 				// a recorded message does not show which hook stage failed.
-				FillMessageObject("udsseditudssadl3 : InitializeControls" + "(" + ")", "ILBO0001", ex.Message);
+				FillMessageObject("udsseditudssadl3 : InitializeControls()", "ILBO0001", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -253,7 +253,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : InitializeControls" + "(" + ")", "ILBO0001", ex.Message);
+				FillMessageObject("udsseditudssadl3 : InitializeControls()", "ILBO0001", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -261,7 +261,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : InitializeControls" + "(" + ")", "ILBO0001", ex.Message);
+				FillMessageObject("udsseditudssadl3 : InitializeControls()", "ILBO0001", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -269,7 +269,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : InitializeControls" + "(" + ")", "ILBO0001", ex.Message);
+				FillMessageObject("udsseditudssadl3 : InitializeControls()", "ILBO0001", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -281,7 +281,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : InitializeControls" + "(" + ")", "ILBO0001", ex.Message);
+				FillMessageObject("udsseditudssadl3 : InitializeControls()", "ILBO0001", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -289,7 +289,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : InitializeControls" + "(" + ")", "ILBO0001", ex.Message);
+				FillMessageObject("udsseditudssadl3 : InitializeControls()", "ILBO0001", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -298,7 +298,7 @@ namespace udsseditudss_
 			try {
 			} catch (System.Exception ex) {
 				// The ResetControls hooks share ILBO0002 with the ResetControls interface member.
-				FillMessageObject("udsseditudssadl3 : ResetControls" + "(" + ")", "ILBO0002", ex.Message);
+				FillMessageObject("udsseditudssadl3 : ResetControls()", "ILBO0002", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -306,7 +306,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : ResetControls" + "(" + ")", "ILBO0002", ex.Message);
+				FillMessageObject("udsseditudssadl3 : ResetControls()", "ILBO0002", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -314,7 +314,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : ResetControls" + "(" + ")", "ILBO0002", ex.Message);
+				FillMessageObject("udsseditudssadl3 : ResetControls()", "ILBO0002", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -322,7 +322,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : ResetControls" + "(" + ")", "ILBO0002", ex.Message);
+				FillMessageObject("udsseditudssadl3 : ResetControls()", "ILBO0002", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -330,7 +330,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : ResetControls" + "(" + ")", "ILBO0002", ex.Message);
+				FillMessageObject("udsseditudssadl3 : ResetControls()", "ILBO0002", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -338,7 +338,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : ResetControls" + "(" + ")", "ILBO0002", ex.Message);
+				FillMessageObject("udsseditudssadl3 : ResetControls()", "ILBO0002", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -347,7 +347,7 @@ namespace udsseditudss_
 			try {
 			} catch (System.Exception ex) {
 				// The AddViewInfo hooks record their failures under ILBO0003.
-				FillMessageObject("udsseditudssadl3 : AddViewInfo" + "(" + ")", "ILBO0003", ex.Message);
+				FillMessageObject("udsseditudssadl3 : AddViewInfo()", "ILBO0003", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -355,7 +355,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : AddViewInfo" + "(" + ")", "ILBO0003", ex.Message);
+				FillMessageObject("udsseditudssadl3 : AddViewInfo()", "ILBO0003", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -367,7 +367,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : AddViewInfo" + "(" + ")", "ILBO0003", ex.Message);
+				FillMessageObject("udsseditudssadl3 : AddViewInfo()", "ILBO0003", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -375,7 +375,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : AddViewInfo" + "(" + ")", "ILBO0003", ex.Message);
+				FillMessageObject("udsseditudssadl3 : AddViewInfo()", "ILBO0003", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -383,7 +383,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : AddViewInfo" + "(" + ")", "ILBO0003", ex.Message);
+				FillMessageObject("udsseditudssadl3 : AddViewInfo()", "ILBO0003", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -391,7 +391,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : AddViewInfo" + "(" + ")", "ILBO0003", ex.Message);
+				FillMessageObject("udsseditudssadl3 : AddViewInfo()", "ILBO0003", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -399,7 +399,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : AddViewInfo" + "(" + ")", "ILBO0003", ex.Message);
+				FillMessageObject("udsseditudssadl3 : AddViewInfo()", "ILBO0003", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -407,7 +407,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : AddViewInfo" + "(" + ")", "ILBO0003", ex.Message);
+				FillMessageObject("udsseditudssadl3 : AddViewInfo()", "ILBO0003", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -419,7 +419,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetControl" + "(" + "sControlID = \"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -428,7 +428,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetControl" + "(" + "sControlID = \"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -437,7 +437,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetControl" + "(" + "sControlID = \"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -446,7 +446,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetControl" + "(" + "sControlID = \"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -455,7 +455,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetControl" + "(" + "sControlID = \"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -464,7 +464,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetControl" + "(" + "sControlID = \"" + sControlID + "\"" + ")", "ILBO0004", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -477,7 +477,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -486,7 +486,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -495,7 +495,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -504,7 +504,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -513,7 +513,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -522,7 +522,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -534,7 +534,7 @@ namespace udsseditudss_
 			try {
 				return 1;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItemInstances" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -543,7 +543,7 @@ namespace udsseditudss_
 			try {
 				return 1;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItemInstances" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -552,7 +552,7 @@ namespace udsseditudss_
 			try {
 				return 1;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItemInstances" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -561,7 +561,7 @@ namespace udsseditudss_
 			try {
 				return 1;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItemInstances" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -570,7 +570,7 @@ namespace udsseditudss_
 			try {
 				return 1;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItemInstances" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -579,7 +579,7 @@ namespace udsseditudss_
 			try {
 				return 1;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDataItemInstances" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\"" + ")", "ILBO0006", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -591,7 +591,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : SetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", " + "sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("udsseditudssadl3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -599,7 +599,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : SetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", " + "sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("udsseditudssadl3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -607,7 +607,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : SetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", " + "sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("udsseditudssadl3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -615,7 +615,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : SetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", " + "sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
+				FillMessageObject("udsseditudssadl3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -627,7 +627,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : SetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", " + "sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -635,7 +635,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : SetDataItem" + "(" + "sLinkID = \"" + sLinkID + "\", " + "sDataItemName = \"" + sDataItemName + "\", " + "nInstance = " + nInstance + ", " + "sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -648,7 +648,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetVariable" + "(" + "sVariable = \"" + sVariable + "\"" + ")", "ILBO0008", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -657,7 +657,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetVariable" + "(" + "sVariable = \"" + sVariable + "\"" + ")", "ILBO0008", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -674,7 +674,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -684,7 +684,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -698,7 +698,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -708,7 +708,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -718,7 +718,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -728,7 +728,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -742,7 +742,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -752,7 +752,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -762,7 +762,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -772,7 +772,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
 				return false;
 			}
 		}
@@ -786,7 +786,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
 				return false;
 			}
 		}
@@ -796,7 +796,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : PerformTask" + "(" + "sControlID = \"" + sControlID + "\"" + ", " + " sEventName = \"" + sEventName + "\"" + ", " + "sEventDetails = \"" + sEventDetails + "\"" + ")", "ILBO0009", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex2.Message);
 				return false;
 			}
 		}
@@ -808,7 +808,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+				FillMessageObject("udsseditudssadl3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -816,7 +816,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+				FillMessageObject("udsseditudssadl3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -827,7 +827,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+				FillMessageObject("udsseditudssadl3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -835,7 +835,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+				FillMessageObject("udsseditudssadl3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -843,7 +843,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+				FillMessageObject("udsseditudssadl3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -851,7 +851,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex.Message);
+				FillMessageObject("udsseditudssadl3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -859,7 +859,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -867,7 +867,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : UpdateScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0010", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -876,7 +876,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -885,7 +885,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -894,7 +894,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -903,7 +903,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -912,7 +912,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -921,7 +921,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -930,7 +930,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess2" + "(" + ")", "ILBO0012", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -939,7 +939,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess2" + "(" + ")", "ILBO0012", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -952,7 +952,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -961,7 +961,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -970,7 +970,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess2" + "(" + ")", "ILBO0012", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -979,7 +979,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess2" + "(" + ")", "ILBO0012", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess2()", "ILBO0012", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -988,7 +988,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : PreProcess2" + "(" + ")", "ILBO0012", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess2()", "ILBO0012", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -997,7 +997,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : PreProcess2" + "(" + ")", "ILBO0012", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess2()", "ILBO0012", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1006,7 +1006,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess3" + "(" + ")", "ILBO0013", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1015,7 +1015,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess3" + "(" + ")", "ILBO0013", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1028,7 +1028,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1037,7 +1037,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess1" + "(" + ")", "ILBO0011", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess1()", "ILBO0011", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1046,7 +1046,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess3" + "(" + ")", "ILBO0013", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1055,7 +1055,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : PreProcess3" + "(" + ")", "ILBO0013", ex.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess3()", "ILBO0013", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1064,7 +1064,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : PreProcess3" + "(" + ")", "ILBO0013", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess3()", "ILBO0013", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1073,7 +1073,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : PreProcess3" + "(" + ")", "ILBO0013", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : PreProcess3()", "ILBO0013", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1085,7 +1085,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ")", "ILBO0014", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1094,7 +1094,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ")", "ILBO0014", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1103,7 +1103,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ")", "ILBO0014", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1112,7 +1112,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ")", "ILBO0014", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1121,7 +1121,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : GetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ")", "ILBO0014", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1130,7 +1130,7 @@ namespace udsseditudss_
 			try {
 				return null;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : GetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ")", "ILBO0014", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1142,7 +1142,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : SetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("udsseditudssadl3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1150,7 +1150,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : SetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("udsseditudssadl3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1158,7 +1158,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : SetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("udsseditudssadl3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1166,7 +1166,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : SetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
+				FillMessageObject("udsseditudssadl3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1174,7 +1174,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : SetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1182,7 +1182,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : SetContextValue" + "(" + "sContextName = \"" + sContextName + "\"" + ", " + "sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1190,7 +1190,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1198,7 +1198,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1206,7 +1206,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1214,7 +1214,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1222,7 +1222,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : GetScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1230,7 +1230,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : GetScreenData" + "(" + "sTabName = \"" + sTabName + "\", " + "nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + ")", "ILBO0016", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1241,7 +1241,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetTaskData" + "(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", " + " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1249,7 +1249,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetTaskData" + "(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", " + " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1257,7 +1257,7 @@ namespace udsseditudss_
 		{
 			try {
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : GetTaskData" + "(" + "sTabName = \"" + sTabName + "\", " + "sTaskName = \"" + sTaskName + "\", " + " nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\"" + " )", "ILBO0017", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1269,7 +1269,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDisplayURL" + "(" + "sTabName = \"" + sTabName + "\"" + ")", "ILBO0018", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1278,7 +1278,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : GetDisplayURL" + "(" + "sTabName = \"" + sTabName + "\"" + ")", "ILBO0018", ex.Message);
+				FillMessageObject("udsseditudssadl3 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1287,7 +1287,7 @@ namespace udsseditudss_
 			try {
 				return "";
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : GetDisplayURL" + "(" + "sTabName = \"" + sTabName + "\"" + ")", "ILBO0018", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
@@ -1300,7 +1300,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : ExecuteService" + "(" + "sServiceName = \"" + sServiceName + "\"" + ")", "ILBO0019", ex.Message);
+				FillMessageObject("udsseditudssadl3 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1309,7 +1309,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex) {
-				FillMessageObject("udsseditudssadl3 : ExecuteService" + "(" + "sServiceName = \"" + sServiceName + "\"" + ")", "ILBO0019", ex.Message);
+				FillMessageObject("udsseditudssadl3 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex.Message);
 				throw new System.Exception(ex.Message, ex);
 			}
 		}
@@ -1318,7 +1318,7 @@ namespace udsseditudss_
 			try {
 				return true;
 			} catch (System.Exception ex2) {
-				FillMessageObject("udsseditudssadl3 : ExecuteService" + "(" + "sServiceName = \"" + sServiceName + "\"" + ")", "ILBO0019", ex2.Message);
+				FillMessageObject("udsseditudssadl3 : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", ex2.Message);
 				throw new System.Exception(ex2.Message, ex2);
 			}
 		}
