@@ -1344,69 +1344,69 @@ namespace udsseditudss_
 		/// The asynchronous Begin and End hooks have no try/catch. Any exception from them goes
 		/// straight to the caller without a session message.
 		/// </summary>
-		public bool BeginPerformTask_Start (global::System.AsyncCallback cb, global::Ramco.VW.RT.State.VWRequestState reqState, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems)
+		public bool BeginPerformTask_Start (System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			return true;
 		}
-		public bool BeginPerformTask_End (global::System.AsyncCallback cb, global::Ramco.VW.RT.State.VWRequestState reqState, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems)
+		public bool BeginPerformTask_End (System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			return true;
 		}
-		public bool EndPerformTask_Start (global::System.IAsyncResult ar)
+		public bool EndPerformTask_Start (System.IAsyncResult ar)
 		{
 			return true;
 		}
-		public bool EndPerformTask_End (global::System.IAsyncResult ar, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems, ref global::Ramco.VW.RT.Web.Core.IContext ISMContext, ref global::Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref global::Ramco.VW.RT.Web.Core.IMessage IMsg, ref global::Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+		public bool EndPerformTask_End (System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
 		{
 			return true;
 		}
-		public bool BeginPerformTask_After_Context (global::System.AsyncCallback cb, global::Ramco.VW.RT.State.VWRequestState reqState, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems, ref global::Ramco.VW.RT.Web.Core.IContext ISMContext, ref global::Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref global::Ramco.VW.RT.Web.Core.IMessage IMsg, ref global::Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+		public bool BeginPerformTask_After_Context (System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
 		{
 			return true;
 		}
-		public bool BeginPerformTask_Before_ExecuteService (global::System.AsyncCallback cb, global::Ramco.VW.RT.State.VWRequestState reqState, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems, ref global::Ramco.VW.RT.Web.Core.IContext ISMContext, ref global::Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref global::Ramco.VW.RT.Web.Core.IMessage IMsg, ref global::Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+		public bool BeginPerformTask_Before_ExecuteService (System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
 		{
 			return true;
 		}
-		public bool EndPerformTask_After_ExecuteService (global::System.IAsyncResult ar, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems, ref global::Ramco.VW.RT.Web.Core.IContext ISMContext, ref global::Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref global::Ramco.VW.RT.Web.Core.IMessage IMsg, ref global::Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+		public bool EndPerformTask_After_ExecuteService (System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
 		{
 			return true;
 		}
 		/// <summary>
 		/// Returning true leaves the exception passed in ex untouched.
 		/// </summary>
-		public bool EndPerformTask_ErrHdlr (global::System.IAsyncResult ar, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+		public bool EndPerformTask_ErrHdlr (System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			return true;
 		}
-		public bool EndPerformTask_After_Context (global::System.IAsyncResult ar, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems, ref global::Ramco.VW.RT.Web.Core.IContext ISMContext, ref global::Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref global::Ramco.VW.RT.Web.Core.IMessage IMsg, ref global::Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
+		public bool EndPerformTask_After_Context (System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
 		{
 			return true;
 		}
-		public bool BeginPerformTask_ErrHdlr (global::System.AsyncCallback cb, global::Ramco.VW.RT.State.VWRequestState reqState, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems, ref global::System.Exception ex)
+		public bool BeginPerformTask_ErrHdlr (System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
 		{
 			return true;
 		}
-		public bool BeginExecuteService_Start (global::System.AsyncCallback cb, global::Ramco.VW.RT.State.VWRequestState reqState)
+		public bool BeginExecuteService_Start (System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
 		{
 			return true;
 		}
 		/// <summary>
 		/// ar is passed by ref and left as received.
 		/// </summary>
-		public bool EndExecuteService_End (ref global::System.IAsyncResult ar)
+		public bool EndExecuteService_End (ref System.IAsyncResult ar)
 		{
 			return true;
 		}
-		public bool BeginExecuteService_ErrHdlr (global::System.AsyncCallback cb, global::Ramco.VW.RT.State.VWRequestState reqState, ref global::System.Exception ex)
+		public bool BeginExecuteService_ErrHdlr (System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Exception ex)
 		{
 			return true;
 		}
-		public bool EndExecuteService_ErrHdlr (ref global::System.IAsyncResult ar, ref global::System.Exception ex)
+		public bool EndExecuteService_ErrHdlr (ref System.IAsyncResult ar, ref System.Exception ex)
 		{
 			return true;
 		}
-		public bool BeginPerformTask_After_ExecuteService (global::System.AsyncCallback cb, global::Ramco.VW.RT.State.VWRequestState reqState, ref global::System.Collections.Generic.Dictionary<string, object> htContextItems, ref global::Ramco.VW.RT.Web.Core.IContext ISMContext, ref global::Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref global::Ramco.VW.RT.Web.Core.IMessage IMsg, ref global::Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref global::Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
+		public bool BeginPerformTask_After_ExecuteService (System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker, ref bool bServiceResult)
 		{
 			return true;
 		}
