@@ -1846,14 +1846,14 @@ namespace udsseditudss_
 				// is missing, the exception raised here is swallowed by the empty catch below. The
 				// hook's original error then reaches the caller with no message recorded for the
 				// user.
-				ISessionManager Isession = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage Messageobj = Isession.GetMessageObject();
+				ISessionManager sessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage Messageobj = sessionManager.GetMessageObject();
 				// Every message is added with an empty fourth argument and the fixed value "5" as
 				// its last argument. Callers only choose the method text, the error number and the
 				// message text.
 				Messageobj.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
-			catch (Exception e) { }
+			catch (Exception) { }
 		}
 		#endregion
 
