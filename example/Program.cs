@@ -22,9 +22,9 @@ namespace example
 		{
 			if (value == null) return "null";
 			if (value is string) return "\"" + value + "\"";
-			if (value is bool) return (bool)value ? "true" : "false";
-			if (value is IDictionary) return "{" + string.Join(", ", ((IDictionary)value).Keys.Cast<object>().Select(k => k + "=" + ((IDictionary)value)[k])) + "}";
-			if (value is XmlNode) return ((XmlNode)value).OuterXml;
+			if (value is bool flag) return flag ? "true" : "false";
+			if (value is IDictionary dictionary) return "{" + string.Join(", ", dictionary.Keys.Cast<object>().Select(k => k + "=" + dictionary[k])) + "}";
+			if (value is XmlNode node) return node.OuterXml;
 			return value.GetType().IsPrimitive ? value.ToString() : value.GetType().Name;
 		}
 

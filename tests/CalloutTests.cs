@@ -40,7 +40,7 @@ namespace tests
 		{
 			Dictionary<string, object> original = items;
 			ISessionManager manager = session;
-			IContext screen = (IILBO)hooks;
+			IContext screen = (IContext)hooks;
 			Assert.True(hooks.Constructor_Start(ref items));
 			Assert.True(hooks.Constructor_After_AddViewInfo(ref items));
 			Assert.True(hooks.Constructor_After_InitializeControls(ref items));
@@ -139,7 +139,7 @@ namespace tests
 		[Theory, MemberData(nameof(Callouts))]
 		public void AsyncHooksLetTheRequestGoOn(IIlboCallOut hooks)
 		{
-			IContext screen = (IILBO)hooks;
+			IContext screen = (IContext)hooks;
 			ISessionManager manager = session;
 			IMessage messages = session.GetMessageObject();
 			IScreenObjectLauncher launcher = null;
